@@ -1,0 +1,8 @@
+namespace Com.Ixsafen.Forum.Language
+{
+	public enum EnumText
+	{
+		Forum,
+		Topic
+	}
+}

@@ -1,0 +1,7 @@
+namespace Com.Ixsafen.Framework.Common
+{
+	public enum EnumErrorCode
+	{
+		TopicNotFound
+	}
+}

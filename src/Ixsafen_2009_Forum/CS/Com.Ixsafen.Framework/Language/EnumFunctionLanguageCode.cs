@@ -1,0 +1,7 @@
+namespace Com.Ixsafen.Framework.Language
+{
+	public enum EnumFunctionLanguageCode
+	{
+		Reply
+	}
+}

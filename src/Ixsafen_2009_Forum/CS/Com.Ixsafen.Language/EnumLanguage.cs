@@ -1,0 +1,8 @@
+namespace Com.Ixsafen.Language
+{
+	public enum EnumLanguage
+	{
+		EN,
+		ZH
+	}
+}
